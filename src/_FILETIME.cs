@@ -1,0 +1,10 @@
+namespace MPLATFORMLib {
+    
+    
+    public struct _FILETIME {
+        
+        public uint dwLowDateTime;
+        
+        public uint dwHighDateTime;
+    }
+}

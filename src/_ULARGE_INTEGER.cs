@@ -1,0 +1,8 @@
+namespace MPLATFORMLib {
+    
+    
+    public struct _ULARGE_INTEGER {
+        
+        public ulong QuadPart;
+    }
+}
