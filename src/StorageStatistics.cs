@@ -33,7 +33,7 @@ namespace MPLATFORMLib {
         
         public uint grfLocksSupported;
         
-        public System.Guid clsid;
+        public Guid clsid;
         
         public uint grfStateBits;
         
